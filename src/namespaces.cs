@@ -1,0 +1,11 @@
+namespace UI
+{
+}
+
+namespace game.scene
+{
+}
+
+namespace game.st
+{
+}

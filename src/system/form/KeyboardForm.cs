@@ -1,0 +1,6 @@
+namespace system.form
+{
+	public class KeyboardForm
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace system.form
+{
+	public class MyFormBase
+	{
+		public class Button
+		{
+		}
+	}
+}
