@@ -33,6 +33,7 @@ namespace tests
 
 		[Theory]
 		[InlineData(typeof(SubForm), "TYPE_", 75)]
+		[InlineData(typeof(SubForm), "SHOPID_", SubForm.COINSHOP_ELEMENTNUM)]
 		[InlineData(typeof(AppData), "FORMID_", 10)]
 		[InlineData(typeof(AppData), "EVENT_", 215)]
 		public void IdGroupRunsFromZeroWithoutGapOrRepeat(Type owner, string prefix, int count)

@@ -787,11 +787,7 @@ namespace form
 		public const int SHOPID_ACCESORY = 2;
 		public const int SHOPID_GOODS = 3;
 		public const int SHOPID_SELLITEM = 4;
-		/// <summary>
-		/// This shares the value 4 with SHOPID_SELLITEM. Code comparing a shop id cannot tell the
-		/// two apart, and a switch cannot list both as cases.
-		/// </summary>
-		public const int SHOPID_MINIGAME = 4;		// サクラ姉さん
+		public const int SHOPID_MINIGAME = 5;		// サクラ姉さん
 		public const int COATINFO_S00_COACH = 0;
 		public const int COATINFO_S01_COATMAPCHIP = 1;
 		/// <summary>
